@@ -2,10 +2,6 @@ using System;
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Microsoft.VisualC;
-using onlab;
-using onlc;
-using onlp;
-using onls;
 using std;
 
 internal class ONConduitDataSourceProtocolHandlerWin : IDisposable

@@ -1,11 +1,6 @@
 using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using Microsoft.VisualC;
-using onlab;
-using onlab.core;
-using onlab.gui;
-using onlb;
-using onlm;
 using std;
 
 namespace std

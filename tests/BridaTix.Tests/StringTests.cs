@@ -1,0 +1,90 @@
+using System;
+using System.IO;
+using System.Runtime.InteropServices;
+using Xunit;
+
+public unsafe class StringTests
+{
+    // A std.aa made from text by the module's own import.
+    private static std.aa Make(string text)
+    {
+        std.aa s;
+        IntPtr c = Marshal.StringToHGlobalAnsi(text);
+        Module1.bmv(&s, (sbyte*)c);
+        Marshal.FreeHGlobal(c);
+        return s;
+    }
+
+    private static string Text(std.aa* s)
+    {
+        return new string(Module1.bmx(s));
+    }
+
+    private static string Append(string path, string component)
+    {
+        std.aa p = Make(path), c = Make(component);
+        Module1.AppendPathComponent(&p, &c);
+        string result = Text(&p);
+        Module1.bmw(&p);
+        Module1.bmw(&c);
+        return result;
+    }
+
+    private static string RemoveLast(string path)
+    {
+        std.aa p = Make(path);
+        Module1.RemoveLastPathComponent(&p);
+        string result = Text(&p);
+        Module1.bmw(&p);
+        return result;
+    }
+
+    [Fact]
+    public void AppendPathComponentAddsOneSeparator()
+    {
+        Assert.Equal(@"C:\a\b", Append(@"C:\a", "b"));
+        Assert.Equal(@"C:\a\b", Append(@"C:\a\", "b"));
+        Assert.Equal("b", Append("", "b"));
+    }
+
+    [Fact]
+    public void RemoveLastPathComponentKeepsTheParentsSeparator()
+    {
+        Assert.Equal(@"C:\a\", RemoveLast(@"C:\a\b\"));
+        Assert.Equal(@"C:\a\", RemoveLast(@"C:\a\b"));
+        Assert.Equal("", RemoveLast("name"));
+    }
+
+    [Fact]
+    public void DeleteFileRemovesAFileThatExists()
+    {
+        string path = Path.GetTempFileName();
+        IntPtr name = Marshal.StringToHGlobalAnsi(path);
+        try
+        {
+            Assert.NotEqual(0, Module1.DeleteFile((sbyte*)name));
+            Assert.False(File.Exists(path));
+            Assert.Equal(0, Module1.DeleteFile((sbyte*)name));
+        }
+        finally
+        {
+            Marshal.FreeHGlobal(name);
+        }
+    }
+
+    [Fact]
+    public void OptionStringCopyIsEqualAndIndependent()
+    {
+        foreach (string text in new[] { "short", "a value longer than fifteen characters" })
+        {
+            std.aa source = Make(text), target = Make("old");
+            std.NativeBuffer.CopyFrom((std.NativeBuffer*)&target, (std.NativeBuffer*)&source);
+            Assert.Equal(text, Text(&target));
+            Module1.bnn(&target, (sbyte)'!');
+            Assert.Equal(text, Text(&source));
+            Assert.Equal(text + "!", Text(&target));
+            std.NativeBuffer.Destroy((std.NativeBuffer*)&target);
+            Module1.bmw(&source);
+        }
+    }
+}
