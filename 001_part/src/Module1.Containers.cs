@@ -17,53 +17,28 @@ internal partial class Module1
     }
     internal static unsafe void atg(std.en* _this)
     {
-        std.bl _Alaux = default(std.bl);
-        if (((nint)(_this->_Myownedaux)) != 0)
-        {
-            Module1.ajn(&_Alaux, _this->_Myownedaux, 1ul);
-        }
-        Module1.ail(((std._Container_base_aux*)(_this)));
-        return;
+        // Laid out as std.bk: the same owned aux.
+        Module1.ajd(((std.bk*)(_this)));
     }
     internal static unsafe void bbg(std.fn* _this)
     {
-        std.bl _Alaux = default(std.bl);
-        if (((nint)(_this->_Myownedaux)) != 0)
-        {
-            Module1.ajn(&_Alaux, _this->_Myownedaux, 1ul);
-        }
-        Module1.ail(((std._Container_base_aux*)(_this)));
-        return;
+        // Laid out as std.bk: the same owned aux.
+        Module1.ajd(((std.bk*)(_this)));
     }
     internal static unsafe void bei(std.gm* _this)
     {
-        std.bl _Alaux = default(std.bl);
-        if (((nint)(_this->_Myownedaux)) != 0)
-        {
-            Module1.ajn(&_Alaux, _this->_Myownedaux, 1ul);
-        }
-        Module1.ail(((std._Container_base_aux*)(_this)));
-        return;
+        // Laid out as std.bk: the same owned aux.
+        Module1.ajd(((std.bk*)(_this)));
     }
     internal static unsafe void ber(std.go* _this)
     {
-        std.bl _Alaux = default(std.bl);
-        if (((nint)(_this->_Myownedaux)) != 0)
-        {
-            Module1.ajn(&_Alaux, _this->_Myownedaux, 1ul);
-        }
-        Module1.ail(((std._Container_base_aux*)(_this)));
-        return;
+        // Laid out as std.bk: the same owned aux.
+        Module1.ajd(((std.bk*)(_this)));
     }
     internal static unsafe void awb(std.ey* _this)
     {
-        std.bl _Alaux = default(std.bl);
-        if (((nint)(_this->_Myownedaux)) != 0)
-        {
-            Module1.ajn(&_Alaux, _this->_Myownedaux, 1ul);
-        }
-        Module1.ail(((std._Container_base_aux*)(_this)));
-        return;
+        // Laid out as std.bk: the same owned aux.
+        Module1.ajd(((std.bk*)(_this)));
     }
 
     // ---- Tree of int (std.bc, node std.bh._Node) ----
