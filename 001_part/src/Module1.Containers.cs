@@ -44,8 +44,7 @@ internal partial class Module1
     // ---- Tree of int (std.bc, node std.bh._Node) ----
 
     /// <summary>
-    /// ~_Tree: _Tidy. Erases every node (clear), resets the head's links, frees the head, then runs
-    /// the base destructor.
+    /// ~_Tree: _Tidy. Erases every node, frees the head, then runs the base destructor.
     /// </summary>
     internal static unsafe void aiw(std.bc* _this)
     {
@@ -64,10 +63,6 @@ internal partial class Module1
             }
         }
         _Erase(&_Alnod, _Head->_Parent);
-        _Head->_Parent = _Head;
-        _Head->_Left = _Head;
-        _Head->_Right = _Head;
-        _this->_Mysize = 0ul;
         Module1.ajp(&_Alptr, &_Head->_Left);
         Module1.ajp(&_Alptr, &_Head->_Parent);
         Module1.ajp(&_Alptr, &_Head->_Right);
@@ -276,10 +271,6 @@ internal partial class Module1
             }
         }
         _Erase(&_Alnod, _Head->_Parent);
-        _Head->_Parent = _Head;
-        _Head->_Left = _Head;
-        _Head->_Right = _Head;
-        _this->_Mysize = 0ul;
         Module1.bfr(&_Alptr, &_Head->_Left);
         Module1.bfr(&_Alptr, &_Head->_Parent);
         Module1.bfr(&_Alptr, &_Head->_Right);
@@ -425,10 +416,6 @@ internal partial class Module1
             }
         }
         _Erase(&_Alnod, _Head->_Parent);
-        _Head->_Parent = _Head;
-        _Head->_Left = _Head;
-        _Head->_Right = _Head;
-        _this->_Mysize = 0ul;
         Module1.bgh(&_Alptr, &_Head->_Left);
         Module1.bgh(&_Alptr, &_Head->_Parent);
         Module1.bgh(&_Alptr, &_Head->_Right);

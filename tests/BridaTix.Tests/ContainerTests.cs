@@ -23,17 +23,6 @@ public unsafe class ContainerTests
         return Module1.akt(&al, 1);
     }
 
-    private static std.aa Str(string text)
-    {
-        std.aa s;
-        IntPtr c = Marshal.StringToHGlobalAnsi(text);
-        Module1.bmv(&s, (sbyte*)c);
-        Marshal.FreeHGlobal(c);
-        return s;
-    }
-
-    private static string Text(std.aa* s) => new string(Module1.bmx(s));
-
     // Nodes n[0] (head), n[1..3] holding 10, 20, 30 (values 100, 200, 300).
     private static std.fz IntMap(std.gh._Node** n)
     {
@@ -56,7 +45,7 @@ public unsafe class ContainerTests
             *n[i] = new std.gi._Node { _Color = (sbyte)(i % 2 == 0 ? 1 : 0), _Isnil = (sbyte)(i == 0 ? 1 : 0) };
             if (i > 0)
             {
-                n[i]->_Myval = new std.gd { first = Str(keys[i - 1]), second = i };
+                n[i]->_Myval = new std.gd { first = StringTests.Make(keys[i - 1]), second = i };
             }
         }
         Link(n[0], n[1], n[2], n[3]);
@@ -139,7 +128,7 @@ public unsafe class ContainerTests
             n[i] = Module1.atq(&al, 1);
             if (i > 0)
             {
-                source = Str(words[i - 1]);
+                source = StringTests.Make(words[i - 1]);
                 Module1.aua(&sal, &n[i]->_Myval, &source);
                 if (i < 3)
                 {
@@ -156,7 +145,7 @@ public unsafe class ContainerTests
 
         // The last source is still live: growing it must leave the node's copy as it was.
         Module1.bnn(&source, (sbyte)'!');
-        Assert.Equal(words[2] + "!", Text(&source));
+        Assert.Equal(words[2] + "!", StringTests.Text(&source));
         Module1.bmw(&source);
 
         var seen = new List<string>();
@@ -164,7 +153,7 @@ public unsafe class ContainerTests
         Module1.ati(&end, n[0], &list);
         for (Module1.ati(&it, n[1], &list); Module1.asu((std.ef.eg*)&it, (std.ef.eg*)&end); Module1.asr(&it))
         {
-            seen.Add(Text(Module1.asq(&it)));
+            seen.Add(StringTests.Text(Module1.asq(&it)));
         }
         Assert.Equal(words, seen);
 
@@ -287,14 +276,14 @@ public unsafe class ContainerTests
         std.ga map = StrMap(n, "apple", "banana", "cherry");
         var tree = (std.fw*)&map;
         Assert.True(Module1.bik(n[2]) == n[1] && Module1.bij(n[2]) == n[3]);
-        Assert.Equal("banana", Text(Module1.bel(n[2])));
+        Assert.Equal("banana", StringTests.Text(Module1.bel(n[2])));
 
         std.fw.iterator it, end;
         Module1.bgn(&end, n[0], tree);
         var seen = new List<string>();
         for (Module1.bfx(tree, &it); Module1.bhv((std.fw.const_iterator*)&it, (std.fw.const_iterator*)&end); Module1.bhu(&it))
         {
-            seen.Add(Text(&Module1.bey(&it)->first) + Module1.bey(&it)->second);
+            seen.Add(StringTests.Text(&Module1.bey(&it)->first) + Module1.bey(&it)->second);
         }
         Assert.Equal(new[] { "apple1", "banana2", "cherry3" }, seen);
 
@@ -302,7 +291,7 @@ public unsafe class ContainerTests
         for (it = end; seen.Count < 3;)
         {
             Module1.bgq((std.fw.const_iterator*)&it);
-            seen.Add(Text(&it._Ptr->_Myval.first));
+            seen.Add(StringTests.Text(&it._Ptr->_Myval.first));
         }
         Assert.Equal(new[] { "cherry", "banana", "apple" }, seen);
 
@@ -310,7 +299,7 @@ public unsafe class ContainerTests
         int[] where = { 2, 1, 2, 3, 1, 0 };
         for (int i = 0; i < keys.Length; i++)
         {
-            std.aa key = Str(keys[i]);
+            std.aa key = StringTests.Make(keys[i]);
             Module1.bep(tree, &it, &key);
             Module1.bmw(&key);
             Assert.True(it._Ptr == n[where[i]], "lower bound of '" + keys[i] + "'");

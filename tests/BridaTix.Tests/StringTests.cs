@@ -6,7 +6,7 @@ using Xunit;
 public unsafe class StringTests
 {
     // A std.aa made from text by the module's own import.
-    private static std.aa Make(string text)
+    internal static std.aa Make(string text)
     {
         std.aa s;
         IntPtr c = Marshal.StringToHGlobalAnsi(text);
@@ -15,7 +15,7 @@ public unsafe class StringTests
         return s;
     }
 
-    private static string Text(std.aa* s)
+    internal static string Text(std.aa* s)
     {
         return new string(Module1.bmx(s));
     }
