@@ -8,8 +8,9 @@
 #define SUITE_NOT_FOUND (-1)
 
 typedef struct { int (*AcquireSuite)(const char *, int, const void **); int (*ReleaseSuite)(const char *, int); } BasicSuite;
-typedef struct { int (*Make)(void **); int (*Free)(void *); int (*PutReference)(void *, unsigned, void *); int (*PutEnumerated)(void *, unsigned, unsigned, unsigned); } DescriptorSuite;
-typedef struct { int (*Make)(void **); int (*Free)(void *); int (*PutEnumerated)(void *, unsigned, unsigned, unsigned); int (*PutProperty)(void *, unsigned, unsigned); } ReferenceSuite;
+/* The action suites in the host's layout; the slots of the calls the module doesn't make stay empty. */
+typedef struct { int (*Make)(void **); int (*Free)(void *); void *unused[15]; int (*PutEnumerated)(void *, unsigned, unsigned, unsigned); int (*PutReference)(void *, unsigned, void *); } DescriptorSuite;
+typedef struct { int (*Make)(void **); int (*Free)(void *); void *unused[6]; int (*PutEnumerated)(void *, unsigned, unsigned, unsigned); int (*PutProperty)(void *, unsigned, unsigned); } ReferenceSuite;
 typedef struct { int (*Play)(void **, unsigned, void *, int); } ControlSuite;
 
 /* A descriptor or a reference: the text of what was put in it. */
@@ -63,18 +64,26 @@ static int play(void **result, unsigned event, void *descriptor, int dialog)
     return host_play_error;
 }
 
-static DescriptorSuite descriptor_suite = { make, release_object, descriptor_put_reference, descriptor_put_enumerated };
-static ReferenceSuite reference_suite = { make, release_object, reference_put_enumerated, reference_put_property };
+static DescriptorSuite descriptor_suite = { make, release_object, { 0 }, descriptor_put_enumerated, descriptor_put_reference };
+static ReferenceSuite reference_suite = { make, release_object, { 0 }, reference_put_enumerated, reference_put_property };
 static ControlSuite control_suite = { play };
+
+/* The suites served, by the name and version the host knows them by. */
+static const struct { const char *name; int version; const void *suite; } suites[] = {
+    { "df135115-c769-11d0-8079-00c04fd7ec47", 2, &descriptor_suite }, /* PSActionDescriptorProcs */
+    { "df135117-c769-11d0-8079-00c04fd7ec47", 2, &reference_suite },  /* PSActionReferenceProcs */
+    { "bc1e4d70-f953-11d0-8d9f-00c04fd5f7ee", 3, &control_suite },    /* PSActionControlProcs */
+};
 
 static int acquire_suite(const char *name, int version, const void **suite)
 {
     logf_line("AcquireSuite %s %s%d\n", name, "", version);
-    if (strcmp(name, "PSActionDescriptorProcs") == 0) *suite = &descriptor_suite;
-    else if (strcmp(name, "PSActionReferenceProcs") == 0) *suite = &reference_suite;
-    else if (strcmp(name, "PSActionControlProcs") == 0) *suite = &control_suite;
-    else return SUITE_NOT_FOUND;
-    return 0;
+    for (size_t i = 0; i < sizeof suites / sizeof suites[0]; i++)
+        if (strcmp(name, suites[i].name) == 0 && version == suites[i].version) {
+            *suite = suites[i].suite;
+            return 0;
+        }
+    return SUITE_NOT_FOUND;
 }
 static int release_suite(const char *name, int version)
 {

@@ -26,7 +26,7 @@ internal partial class Module1
     internal const uint enumTarget = 1416783732u;     // 'Trgt'
     internal const uint enumNone = 1315925605u;       // 'None'
     // Play the event without showing its dialog.
-    internal const int kDialogSilent = 3;
+    internal const int kDialogSilent = 2;
 
     /// <summary>
     /// The entry the host calls when it loads the plug-in: it keeps the host's basic suite, the
@@ -89,10 +89,14 @@ internal partial class Module1
     internal static unsafe void aqd(de* _this) { Module1.ReleaseSuite(&_this->suite, _this->name, _this->version); }
     internal static unsafe void aqc(df* _this) { Module1.ReleaseSuite(&_this->suite, _this->name, _this->version); }
 
-    // The action suites' names, as native strings that live as long as the module.
-    private static readonly unsafe sbyte* sActionDescriptorSuiteName = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi("PSActionDescriptorProcs");
-    private static readonly unsafe sbyte* sActionReferenceSuiteName = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi("PSActionReferenceProcs");
-    private static readonly unsafe sbyte* sActionControlSuiteName = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi("PSActionControlProcs");
+    // The action suites' names as the host knows them, as native strings that live as long as the
+    // module, and the suite versions the module uses.
+    private static readonly unsafe sbyte* sActionDescriptorSuiteName = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi("df135115-c769-11d0-8079-00c04fd7ec47");
+    private static readonly unsafe sbyte* sActionReferenceSuiteName = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi("df135117-c769-11d0-8079-00c04fd7ec47");
+    private static readonly unsafe sbyte* sActionControlSuiteName = (sbyte*)System.Runtime.InteropServices.Marshal.StringToHGlobalAnsi("bc1e4d70-f953-11d0-8d9f-00c04fd5f7ee");
+    private const int kActionDescriptorSuiteVersion = 2;
+    private const int kActionReferenceSuiteVersion = 2;
+    private const int kActionControlSuiteVersion = 3;
 
     /// <summary>
     /// Duplicates the current document by playing the host's Duplicate event on the target
@@ -101,9 +105,9 @@ internal partial class Module1
     /// </summary>
     internal static unsafe int aqq(bool sansSelection)
     {
-        an descriptorSuite = new an { name = Module1.sActionDescriptorSuiteName, version = 1 };
-        ao referenceSuite = new ao { name = Module1.sActionReferenceSuiteName, version = 1 };
-        cg controlSuite = new cg { name = Module1.sActionControlSuiteName, version = 1 };
+        an descriptorSuite = new an { name = Module1.sActionDescriptorSuiteName, version = Module1.kActionDescriptorSuiteVersion };
+        ao referenceSuite = new ao { name = Module1.sActionReferenceSuiteName, version = Module1.kActionReferenceSuiteVersion };
+        cg controlSuite = new cg { name = Module1.sActionControlSuiteName, version = Module1.kActionControlSuiteVersion };
         try
         {
             PSActionDescriptorProcs* descriptors = Module1.alq(&descriptorSuite);

@@ -833,8 +833,9 @@ internal partial class Module1
     public static extern unsafe void* memcpy(void* p0, void* p1, ulong p2);
     
     /// <summary>
-    /// Decides whether native startup is still pending. It returns true when either reason is unset
-    /// (0xFFFFFFFF), or when the DLL reason is neither process detach (0) nor attach (1).
+    /// Decides whether native startup is still pending. It returns true when the DLL reason is unset
+    /// (0xFFFFFFFF), when the vcclrit reason is set, or when the DLL reason is neither process detach
+    /// (0) nor attach (1).
     /// </summary>
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static bool aft()
@@ -2972,7 +2973,7 @@ internal partial class Module1
     }
     internal static unsafe void bkj(uint* l) { Module1.bkj(((int*)(l))); }
     internal static unsafe void bkj(float* l) { Module1.bkj(((int*)(l))); }
-    internal static unsafe void bkj(double* l) { Module1.bkj(((int*)(l))); }
+    internal static unsafe void bkj(double* l) { sbyte* bytes = (sbyte*)l; for (int i = 0; i < 4; i++) { Module1.akv(bytes + i, bytes + 7 - i); } }
     internal static unsafe void bkj(ushort* s) { Module1.bkj(((short*)(s))); }
     internal static void bkk()
     {

@@ -77,9 +77,11 @@ internal unsafe struct BridaTixConduitSession
 
 // The host's basic suite, handed to the plug-in when it loads, and its action suites with the calls
 // the module makes: each field is a host function (Mono calls them through the delegates below).
+// The suites are laid out as the host serves them; the functions the module doesn't call fill the
+// unnamed slots.
 internal struct SPBasicSuite { internal IntPtr AcquireSuite; internal IntPtr ReleaseSuite; }
-internal struct PSActionDescriptorProcs { internal IntPtr Make; internal IntPtr Free; internal IntPtr PutReference; internal IntPtr PutEnumerated; }
-internal struct PSActionReferenceProcs { internal IntPtr Make; internal IntPtr Free; internal IntPtr PutEnumerated; internal IntPtr PutProperty; }
+internal unsafe struct PSActionDescriptorProcs { internal IntPtr Make; internal IntPtr Free; private fixed long _GetTypeToPutGlobalObject[15]; internal IntPtr PutEnumerated; internal IntPtr PutReference; }
+internal unsafe struct PSActionReferenceProcs { internal IntPtr Make; internal IntPtr Free; private fixed long _GetFormToPutOffset[6]; internal IntPtr PutEnumerated; internal IntPtr PutProperty; }
 internal struct PSActionControlProcs { internal IntPtr Play; }
 
 [UnmanagedFunctionPointer(CallingConvention.Cdecl)] internal unsafe delegate int SPAcquireSuiteProc(sbyte* name, int version, void** suite);

@@ -62,10 +62,9 @@ public unsafe class NumberTests
         ushort us = 0xABCD;
         Module1.bkj(&us);
         Assert.Equal(0xCDAB, us);
-        // The double form hands on to the int form, which turns its first four bytes.
         long bits = 0x1122334455667788;
         Module1.bkj((double*)&bits);
-        Assert.Equal(0x1122334488776655, bits);
+        Assert.Equal(unchecked((long)0x8877665544332211), bits);
     }
 
     [Fact]

@@ -8,17 +8,17 @@ public unsafe class SuiteTests
     public void GetterAcquiresOnceAndReleaseGivesTheSuiteBackOnce()
     {
         HostStandIn.Load(943868237u, 3072);
-        IntPtr name = Marshal.StringToHGlobalAnsi("PSActionControlProcs");
+        IntPtr name = Marshal.StringToHGlobalAnsi("bc1e4d70-f953-11d0-8d9f-00c04fd5f7ee");
         try
         {
-            cg holder = new cg { name = (sbyte*)name, version = 1 };
+            cg holder = new cg { name = (sbyte*)name, version = 3 };
             PSActionControlProcs* first = Module1.alt(&holder);
             Assert.True(first != null && Module1.alt(&holder) == first);
-            Assert.Equal("AcquireSuite PSActionControlProcs 1\n", HostStandIn.Log);
+            Assert.Equal("AcquireSuite bc1e4d70-f953-11d0-8d9f-00c04fd5f7ee 3\n", HostStandIn.Log);
             Module1.aod(&holder);
             Assert.True(holder.suite == null);
             Module1.aod(&holder);
-            Assert.Equal("AcquireSuite PSActionControlProcs 1\nReleaseSuite PSActionControlProcs 1\n", HostStandIn.Log);
+            Assert.Equal("AcquireSuite bc1e4d70-f953-11d0-8d9f-00c04fd5f7ee 3\nReleaseSuite bc1e4d70-f953-11d0-8d9f-00c04fd5f7ee 3\n", HostStandIn.Log);
         }
         finally
         {
@@ -32,9 +32,9 @@ public unsafe class SuiteTests
         HostStandIn.Load(943868237u, 3072);
         Assert.Equal(0, Module1.DuplicateDocument());
         string log = HostStandIn.Log;
-        Assert.Contains("Play Dplc null=Dcmn(Ordn:Trgt) dialog=3\n", log);
+        Assert.Contains("Play Dplc null=Dcmn(Ordn:Trgt) dialog=2\n", log);
         Assert.DoesNotContain("setd", log);
-        Assert.Contains("ReleaseSuite PSActionControlProcs 1", log);
+        Assert.Contains("ReleaseSuite bc1e4d70-f953-11d0-8d9f-00c04fd5f7ee 3", log);
     }
 
     [Fact]
@@ -42,7 +42,7 @@ public unsafe class SuiteTests
     {
         HostStandIn.Load(943868237u, 3072);
         Assert.Equal(0, Module1.DuplicateDocumentSansSelection());
-        Assert.Contains("Play Dplc null=Dcmn(Ordn:Trgt) dialog=3\nPlay setd null=Chnl.fsel T   =Ordn:None dialog=3\n", HostStandIn.Log);
+        Assert.Contains("Play Dplc null=Dcmn(Ordn:Trgt) dialog=2\nPlay setd null=Chnl.fsel T   =Ordn:None dialog=2\n", HostStandIn.Log);
     }
 
     [Fact]
