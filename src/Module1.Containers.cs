@@ -8,37 +8,36 @@ internal partial class Module1
     internal static unsafe void ajd(std.bk* _this)
     {
         std.bl _Alaux = default(std.bl);
-        if (((nint)(_this->_Myownedaux)) != 0)
+        if (_this->_Myownedaux != null)
         {
             Module1.ajn(&_Alaux, _this->_Myownedaux, 1ul);
         }
-        Module1.ail(((std._Container_base_aux*)(_this)));
-        return;
+        Module1.ail((std._Container_base_aux*)_this);
     }
     internal static unsafe void atg(std.en* _this)
     {
         // Laid out as std.bk: the same owned aux.
-        Module1.ajd(((std.bk*)(_this)));
+        Module1.ajd((std.bk*)_this);
     }
     internal static unsafe void bbg(std.fn* _this)
     {
         // Laid out as std.bk: the same owned aux.
-        Module1.ajd(((std.bk*)(_this)));
+        Module1.ajd((std.bk*)_this);
     }
     internal static unsafe void bei(std.gm* _this)
     {
         // Laid out as std.bk: the same owned aux.
-        Module1.ajd(((std.bk*)(_this)));
+        Module1.ajd((std.bk*)_this);
     }
     internal static unsafe void ber(std.go* _this)
     {
         // Laid out as std.bk: the same owned aux.
-        Module1.ajd(((std.bk*)(_this)));
+        Module1.ajd((std.bk*)_this);
     }
     internal static unsafe void awb(std.ey* _this)
     {
         // Laid out as std.bk: the same owned aux.
-        Module1.ajd(((std.bk*)(_this)));
+        Module1.ajd((std.bk*)_this);
     }
 
     // ---- Tree of int (std.bc, node std.bh._Node) ----
@@ -69,51 +68,44 @@ internal partial class Module1
         Module1.ajo(&_Alnod, _Head, 1ul);
         _this->_Myhead = null;
         _this->_Mysize = 0ul;
-        Module1.aix(((std.bf*)(_this)));
-        return;
+        Module1.aix((std.bf*)_this);
     }
     internal static unsafe std.bh._Node** ajh(std.bh._Node* _Pnode)
     {
-        std.bh._Node** result = &_Pnode->_Right;
-        return result;
+        return &_Pnode->_Right;
     }
     internal static unsafe sbyte* ajq(std.bh._Node* _Pnode)
     {
-        sbyte* result = &_Pnode->_Isnil;
-        return result;
+        return &_Pnode->_Isnil;
     }
     internal static unsafe std.bh._Node** ajt(std.bc* _this)
     {
-        std.bh._Node** result = ((std.bh._Node**)(_this->_Myhead));
-        return result;
+        return (std.bh._Node**)_this->_Myhead;
     }
     internal static unsafe std.bc.const_iterator* akm(std.bc.const_iterator* _this, std.bh._Node* _Pnode, std.bc* _Plist)
     {
-        Module1.ain(((std._Iterator_base_aux*)(_this)), ((std._Container_base_aux*)(_Plist)));
+        Module1.ain((std._Iterator_base_aux*)_this, (std._Container_base_aux*)_Plist);
         _this->_Ptr = _Pnode;
         return _this;
     }
     internal static unsafe std.bc.const_iterator* akr(std.bc.const_iterator* _this)
     {
-        Module1.aim(((std._Iterator_base_aux*)(_this)));
+        Module1.aim((std._Iterator_base_aux*)_this);
         _this->_Ptr = null;
         return _this;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool aka(std.bc.const_iterator* _this, std.bc.const_iterator* _Right)
     {
-        bool result = _this->_Ptr == _Right->_Ptr;
-        return result;
+        return _this->_Ptr == _Right->_Ptr;
     }
     internal static unsafe std.bh._Node* aky(ulong _Count, std.bh._Node* __unnamed001)
     {
-        std.bh._Node* result = ((std.bh._Node*)(Module1.@new(_Count * (ulong)sizeof(std.bh._Node))));
-        return result;
+        return (std.bh._Node*)Module1.@new(_Count * (ulong)sizeof(std.bh._Node));
     }
     internal static unsafe std._Aux_cont* alc(ulong _Count, std._Aux_cont* __unnamed001)
     {
-        std._Aux_cont* result = ((std._Aux_cont*)(Module1.@new(_Count * (ulong)sizeof(std._Aux_cont))));
-        return result;
+        return (std._Aux_cont*)Module1.@new(_Count * (ulong)sizeof(std._Aux_cont));
     }
     internal static unsafe void ale(std.bh._Node* _this)
     {
@@ -123,22 +115,20 @@ internal partial class Module1
 
     internal static unsafe std.dl.dm* arp(std.dl.dm* _this, std.dp._Node* _Pnode, std.dl* _Plist)
     {
-        Module1.ain(((std._Iterator_base_aux*)(_this)), ((std._Container_base_aux*)(_Plist)));
+        Module1.ain((std._Iterator_base_aux*)_this, (std._Container_base_aux*)_Plist);
         _this->_Ptr = _Pnode;
         return _this;
     }
     internal static unsafe std.dp._Node* arv(ulong _Count, std.dp._Node* __unnamed001)
     {
-        std.dp._Node* result = ((std.dp._Node*)(Module1.@new(_Count * (ulong)sizeof(std.dp._Node))));
-        return result;
+        return (std.dp._Node*)Module1.@new(_Count * (ulong)sizeof(std.dp._Node));
     }
 
     // ---- List of std::string (std.ef, node std.em._Node) ----
 
     internal static unsafe std.aa* ass(std.ef.eg* _this)
     {
-        std.aa* result = &_this->_Ptr->_Myval;
-        return result;
+        return &_this->_Ptr->_Myval;
     }
     internal static unsafe std.ef.eg* ast(std.ef.eg* _this)
     {
@@ -148,28 +138,25 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool atj(std.ef.eg* _this, std.ef.eg* _Right)
     {
-        bool result = _this->_Ptr == _Right->_Ptr;
-        return result;
+        return _this->_Ptr == _Right->_Ptr;
     }
     internal static unsafe std.ef.eg* att(std.ef.eg* _this, std.em._Node* _Pnode, std.ef* _Plist)
     {
-        Module1.ain(((std._Iterator_base_aux*)(_this)), ((std._Container_base_aux*)(_Plist)));
+        Module1.ain((std._Iterator_base_aux*)_this, (std._Container_base_aux*)_Plist);
         _this->_Ptr = _Pnode;
         return _this;
     }
     internal static unsafe std.em._Node* auh(ulong _Count, std.em._Node* __unnamed001)
     {
-        std.em._Node* result = ((std.em._Node*)(Module1.@new(_Count * (ulong)sizeof(std.em._Node))));
-        return result;
+        return (std.em._Node*)Module1.@new(_Count * (ulong)sizeof(std.em._Node));
     }
     /// <summary>
     /// Copy-constructs *_Val into the string at _Ptr via placement new. A null slot is skipped.
     /// </summary>
     internal static unsafe void aul(std.aa* _Ptr, std.aa* _Val)
     {
-        void* tmp = ((void*)(_Ptr));
-        std.aa* memory = ((std.aa*)(Module1.@new((ulong)sizeof(std.aa), tmp)));
-        if (((nint)(memory)) != 0)
+        std.aa* memory = (std.aa*)Module1.@new((ulong)sizeof(std.aa), _Ptr);
+        if (memory != null)
         {
             Module1.bmv(memory, _Val);
         }
@@ -177,26 +164,24 @@ internal partial class Module1
     internal static unsafe void aup(std.em._Node* _this)
     {
         Module1.bmw(&_this->_Myval);
-        return;
     }
 
     // ---- Vector of int (std.eu const_iterator) ----
 
     internal static unsafe std.eu* awp(std.eu* _this, int* _Ptr, std._Container_base_aux* _Pvector)
     {
-        Module1.ain(((std._Iterator_base_aux*)(_this)), _Pvector);
+        Module1.ain((std._Iterator_base_aux*)_this, _Pvector);
         _this->_Myptr = _Ptr;
         return _this;
     }
     internal static unsafe std.eu* aws(std.eu* _this, long _Off)
     {
-        _this->_Myptr = _this->_Myptr + _Off;
+        _this->_Myptr += _Off;
         return _this;
     }
     internal static unsafe int* awz(ulong _Count, int* __unnamed001)
     {
-        int* result = ((int*)(Module1.@new(_Count * 4ul)));
-        return result;
+        return (int*)Module1.@new(_Count * sizeof(int));
     }
     internal static unsafe void axi(int* _First, ulong _Count, int* _Val)
     {
@@ -212,20 +197,18 @@ internal partial class Module1
     internal static unsafe int* axn(int* _First, int* _Last, int* _Dest, std.dr* _Al)
     {
         long _Count = _Last - _First;
-        int* result = _Dest + _Count;
         if (_Count > 0L)
         {
-            System.Buffer.MemoryCopy(_First, _Dest, _Count * 4L, _Count * 4L);
+            System.Buffer.MemoryCopy(_First, _Dest, _Count * sizeof(int), _Count * sizeof(int));
         }
-        return result;
+        return _Dest + _Count;
     }
 
     // ---- List of BridaTixPSImageCache* (std.fg, node std.fm._Node) ----
 
     internal static unsafe BridaTixPSImageCache** bat(std.fg.fh* _this)
     {
-        BridaTixPSImageCache** result = &_this->_Ptr->_Myval;
-        return result;
+        return &_this->_Ptr->_Myval;
     }
     internal static unsafe std.fg.fh* bau(std.fg.fh* _this)
     {
@@ -235,19 +218,17 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool bbi(std.fg.fh* _this, std.fg.fh* _Right)
     {
-        bool result = _this->_Ptr == _Right->_Ptr;
-        return result;
+        return _this->_Ptr == _Right->_Ptr;
     }
     internal static unsafe std.fg.fh* bbw(std.fg.fh* _this, std.fm._Node* _Pnode, std.fg* _Plist)
     {
-        Module1.ain(((std._Iterator_base_aux*)(_this)), ((std._Container_base_aux*)(_Plist)));
+        Module1.ain((std._Iterator_base_aux*)_this, (std._Container_base_aux*)_Plist);
         _this->_Ptr = _Pnode;
         return _this;
     }
     internal static unsafe std.fm._Node* bcg(ulong _Count, std.fm._Node* __unnamed001)
     {
-        std.fm._Node* result = ((std.fm._Node*)(Module1.@new(_Count * (ulong)sizeof(std.fm._Node))));
-        return result;
+        return (std.fm._Node*)Module1.@new(_Count * (ulong)sizeof(std.fm._Node));
     }
 
     // ---- Map int -> int (tree std.fv, node std.gh._Node) ----
@@ -277,23 +258,19 @@ internal partial class Module1
         Module1.bfq(&_Alnod, _Head, 1ul);
         _this->_Myhead = null;
         _this->_Mysize = 0ul;
-        Module1.bdt(((std.gc*)(_this)));
-        return;
+        Module1.bdt((std.gc*)_this);
     }
     internal static unsafe sbyte* bfc(std.gh._Node* _Pnode)
     {
-        sbyte* result = &_Pnode->_Isnil;
-        return result;
+        return &_Pnode->_Isnil;
     }
     internal static unsafe std.gh._Node** bff(std.gh._Node* _Pnode)
     {
-        std.gh._Node** result = &_Pnode->_Right;
-        return result;
+        return &_Pnode->_Right;
     }
     internal static unsafe std.gb* bfg(std.gh._Node* _Pnode)
     {
-        std.gb* result = &_Pnode->_Myval;
-        return result;
+        return &_Pnode->_Myval;
     }
     /// <summary>
     /// _Lbound: the leftmost node whose key is not less than *_Keyval, or the head if none.
@@ -315,24 +292,21 @@ internal partial class Module1
                 _Pnode = *Module1.bfd(_Pnode);
             }
         }
-        std.gh._Node* result = _Wherenode;
-        return result;
+        return _Wherenode;
     }
     internal static unsafe std.fv.const_iterator* bgj(std.fv.const_iterator* _this, std.gh._Node* _Pnode, std.fv* _Plist)
     {
-        Module1.ain(((std._Iterator_base_aux*)(_this)), ((std._Container_base_aux*)(_Plist)));
+        Module1.ain((std._Iterator_base_aux*)_this, (std._Container_base_aux*)_Plist);
         _this->_Ptr = _Pnode;
         return _this;
     }
     internal static unsafe std.gb* bgk(std.fv.const_iterator* _this)
     {
-        std.gb* result = Module1.bfg(_this->_Ptr);
-        return result;
+        return Module1.bfg(_this->_Ptr);
     }
     internal static unsafe std.gh._Node** bha(std.fv* _this)
     {
-        std.gh._Node** result = ((std.gh._Node**)(_this->_Myhead));
-        return result;
+        return (std.gh._Node**)_this->_Myhead;
     }
     /// <summary>
     /// _Inc: the next larger node. end() (the head) does not move.
@@ -383,13 +357,11 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool bev(std.fv.const_iterator* _this, std.fv.const_iterator* _Right)
     {
-        bool result = _this->_Ptr == _Right->_Ptr;
-        return result;
+        return _this->_Ptr == _Right->_Ptr;
     }
     internal static unsafe std.gh._Node* bjb(ulong _Count, std.gh._Node* __unnamed001)
     {
-        std.gh._Node* result = ((std.gh._Node*)(Module1.@new(_Count * (ulong)sizeof(std.gh._Node))));
-        return result;
+        return (std.gh._Node*)Module1.@new(_Count * (ulong)sizeof(std.gh._Node));
     }
     internal static unsafe void bjm(std.gh._Node* _this)
     {
@@ -422,23 +394,19 @@ internal partial class Module1
         Module1.bgg(&_Alnod, _Head, 1ul);
         _this->_Myhead = null;
         _this->_Mysize = 0ul;
-        Module1.bdv(((std.ge*)(_this)));
-        return;
+        Module1.bdv((std.ge*)_this);
     }
     internal static unsafe sbyte* bfs(std.gi._Node* _Pnode)
     {
-        sbyte* result = &_Pnode->_Isnil;
-        return result;
+        return &_Pnode->_Isnil;
     }
     internal static unsafe std.gi._Node** bfv(std.gi._Node* _Pnode)
     {
-        std.gi._Node** result = &_Pnode->_Right;
-        return result;
+        return &_Pnode->_Right;
     }
     internal static unsafe std.gd* bfw(std.gi._Node* _Pnode)
     {
-        std.gd* result = &_Pnode->_Myval;
-        return result;
+        return &_Pnode->_Myval;
     }
     /// <summary>
     /// _Lbound: the leftmost node whose key is not less than *_Keyval, or the head if none.
@@ -460,24 +428,21 @@ internal partial class Module1
                 _Pnode = *Module1.bft(_Pnode);
             }
         }
-        std.gi._Node* result = _Wherenode;
-        return result;
+        return _Wherenode;
     }
     internal static unsafe std.fw.const_iterator* bgo(std.fw.const_iterator* _this, std.gi._Node* _Pnode, std.fw* _Plist)
     {
-        Module1.ain(((std._Iterator_base_aux*)(_this)), ((std._Container_base_aux*)(_Plist)));
+        Module1.ain((std._Iterator_base_aux*)_this, (std._Container_base_aux*)_Plist);
         _this->_Ptr = _Pnode;
         return _this;
     }
     internal static unsafe std.gd* bgp(std.fw.const_iterator* _this)
     {
-        std.gd* result = Module1.bfw(_this->_Ptr);
-        return result;
+        return Module1.bfw(_this->_Ptr);
     }
     internal static unsafe std.gi._Node** bhk(std.fw* _this)
     {
-        std.gi._Node** result = ((std.gi._Node**)(_this->_Myhead));
-        return result;
+        return (std.gi._Node**)_this->_Myhead;
     }
     /// <summary>
     /// _Inc: the next larger node. end() (the head) does not move.
@@ -528,17 +493,14 @@ internal partial class Module1
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
     internal static unsafe bool bez(std.fw.const_iterator* _this, std.fw.const_iterator* _Right)
     {
-        bool result = _this->_Ptr == _Right->_Ptr;
-        return result;
+        return _this->_Ptr == _Right->_Ptr;
     }
     internal static unsafe std.gi._Node* bjf(ulong _Count, std.gi._Node* __unnamed001)
     {
-        std.gi._Node* result = ((std.gi._Node*)(Module1.@new(_Count * (ulong)sizeof(std.gi._Node))));
-        return result;
+        return (std.gi._Node*)Module1.@new(_Count * (ulong)sizeof(std.gi._Node));
     }
     internal static unsafe void bjn(std.gi._Node* _this)
     {
         Module1.bmw(&_this->_Myval.first);
-        return;
     }
 }

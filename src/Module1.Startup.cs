@@ -3,9 +3,9 @@
 internal partial class Module1
 {
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static uint __native_dllmain_reason = 4294967295u;
+    internal static uint __native_dllmain_reason = uint.MaxValue;
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static uint __native_vcclrit_reason = 4294967295u;
+    internal static uint __native_vcclrit_reason = uint.MaxValue;
     // 0 uninitialized, 1 initializing, 2 initialized.
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static int __native_startup_state;
@@ -65,7 +65,7 @@ internal partial class Module1
     }
     internal static unsafe void agm(f.LanguageSupport* owner)
     {
-        Module1.agx(((h*)(owner)), "The C++ module failed to load during vtable initialization.\n");
+        Module1.agx((h*)owner, "The C++ module failed to load during vtable initialization.\n");
         Module1.hk = f.Progress.State.Started;
         Module1.hm = System.AppDomain.CurrentDomain.IsDefaultAppDomain();
         Module1.hk = f.Progress.State.Finished;
@@ -73,7 +73,7 @@ internal partial class Module1
         {
             Module1.agh(owner);
         }
-        Module1.agx(((h*)(owner)), "The C++ module failed to load during native initialization.\n");
+        Module1.agx((h*)owner, "The C++ module failed to load during native initialization.\n");
         Module1.hs = f.Progress.State.Started;
         if (Module1.__native_startup_state == 0)
         {
@@ -83,12 +83,12 @@ internal partial class Module1
         }
         Module1.ic = true;
         Module1.hs = f.Progress.State.Finished;
-        Module1.agx(((h*)(owner)), "The C++ module failed to load during process initialization.\n");
+        Module1.agx((h*)owner, "The C++ module failed to load during process initialization.\n");
         Module1.ia = f.Progress.State.Started;
         Module1._initatexit_m();
         Module1.hz = true;
         Module1.ia = f.Progress.State.Finished;
-        Module1.agx(((h*)(owner)), "The C++ module failed to load during appdomain initialization.\n");
+        Module1.agx((h*)owner, "The C++ module failed to load during appdomain initialization.\n");
         Module1.hp = f.Progress.State.Started;
         Module1._initatexit_app_domain();
         Module1.hp = f.Progress.State.Finished;
