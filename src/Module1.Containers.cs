@@ -126,7 +126,7 @@ internal partial class Module1
 
     // ---- List of std::string (std.ef, node std.em._Node) ----
 
-    internal static unsafe std.aa* ass(std.ef.eg* _this)
+    internal static unsafe std.basic_string* ass(std.ef.eg* _this)
     {
         return &_this->_Ptr->_Myval;
     }
@@ -153,9 +153,9 @@ internal partial class Module1
     /// <summary>
     /// Copy-constructs *_Val into the string at _Ptr via placement new. A null slot is skipped.
     /// </summary>
-    internal static unsafe void aul(std.aa* _Ptr, std.aa* _Val)
+    internal static unsafe void aul(std.basic_string* _Ptr, std.basic_string* _Val)
     {
-        std.aa* memory = (std.aa*)Module1.@new((ulong)sizeof(std.aa), _Ptr);
+        std.basic_string* memory = (std.basic_string*)Module1.@new((ulong)sizeof(std.basic_string), _Ptr);
         if (memory != null)
         {
             Module1.bmv(memory, _Val);
@@ -411,7 +411,7 @@ internal partial class Module1
     /// <summary>
     /// _Lbound: the leftmost node whose key is not less than *_Keyval, or the head if none.
     /// </summary>
-    internal static unsafe std.gi._Node* bgc(std.fw* _this, std.aa* _Keyval)
+    internal static unsafe std.gi._Node* bgc(std.fw* _this, std.basic_string* _Keyval)
     {
         std.fy comp = default(std.fy);
         std.gi._Node* _Pnode = _this->_Myhead->_Parent;

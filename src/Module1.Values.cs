@@ -42,13 +42,13 @@ internal partial class Module1
 
     // Option values: a string is assigned and destroyed through the C++ library; the others are
     // copied whole.
-    internal static unsafe void ebt(std.NativeBuffer* self, std.NativeBuffer* source)
+    internal static unsafe void ebt(std.basic_string* self, std.basic_string* source)
     {
-        Module1.bnc((std.aa*)self, (std.aa*)source);
+        Module1.bnc(self, source);
     }
-    internal static unsafe void ebu(std.NativeBuffer* self)
+    internal static unsafe void ebu(std.basic_string* self)
     {
-        Module1.bmw((std.aa*)self);
+        Module1.bmw(self);
     }
     internal static unsafe void ebc(std.NativeSlot* self, std.NativeSlot* source)
     {

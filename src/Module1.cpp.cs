@@ -80,17 +80,17 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", EntryPoint="bmv_str_str", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe std.aa* bmv(std.aa* p0, std.aa* p1);
+    public static extern unsafe std.basic_string* bmv(std.basic_string* p0, std.basic_string* p1);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void bmw(std.aa* p0);
+    public static extern unsafe void bmw(std.basic_string* p0);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe sbyte* bmx(std.aa* p0);
+    public static extern unsafe sbyte* bmx(std.basic_string* p0);
     
     [System.Runtime.InteropServices.DllImport("msvcr90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -202,7 +202,7 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", EntryPoint="bmv_str_cstr", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe std.aa* bmv(std.aa* p0, sbyte* p1);
+    public static extern unsafe std.basic_string* bmv(std.basic_string* p0, sbyte* p1);
     
     [System.Runtime.InteropServices.DllImport("msvcr90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -252,12 +252,12 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", EntryPoint="bmv_str", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe std.aa* bmv(std.aa* p0);
+    public static extern unsafe std.basic_string* bmv(std.basic_string* p0);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", EntryPoint="bnc_str_cstr", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe std.aa* bnc(std.aa* p0, sbyte* p1);
+    public static extern unsafe std.basic_string* bnc(std.basic_string* p0, sbyte* p1);
     
     [System.Runtime.InteropServices.DllImport("BridaTix.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -278,7 +278,7 @@ internal partial class Module1
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static extern unsafe bool bnd(std.aa* p0, sbyte* p1);
+    public static extern unsafe bool bnd(std.basic_string* p0, sbyte* p1);
     
     [System.Runtime.InteropServices.DllImport("kernel32.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -328,12 +328,12 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe std.aa* bne(std.aa* p0, ulong p1, sbyte p2);
+    public static extern unsafe std.basic_string* bne(std.basic_string* p0, ulong p1, sbyte p2);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void bnf(std.aa* p0);
+    public static extern unsafe void bnf(std.basic_string* p0);
     
     [System.Runtime.InteropServices.DllImport("kernel32.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -364,17 +364,17 @@ internal partial class Module1
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static extern unsafe bool bnh(std.aa* p0, sbyte* p1);
+    public static extern unsafe bool bnh(std.basic_string* p0, sbyte* p1);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", EntryPoint="bnj_str_cstr", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe std.aa* bnj(std.aa* p0, sbyte* p1);
+    public static extern unsafe std.basic_string* bnj(std.basic_string* p0, sbyte* p1);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe ulong bnk(std.aa* p0);
+    public static extern unsafe ulong bnk(std.basic_string* p0);
     
     [System.Runtime.InteropServices.DllImport("msvcr90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -439,62 +439,62 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", EntryPoint="bnc_str_str", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe std.aa* bnc(std.aa* p0, std.aa* p1);
+    public static extern unsafe std.basic_string* bnc(std.basic_string* p0, std.basic_string* p1);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", EntryPoint="bnj_str_str", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe std.aa* bnj(std.aa* p0, std.aa* p1);
+    public static extern unsafe std.basic_string* bnj(std.basic_string* p0, std.basic_string* p1);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", EntryPoint="bnj_str_ch", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe std.aa* bnj(std.aa* p0, sbyte p1);
+    public static extern unsafe std.basic_string* bnj(std.basic_string* p0, sbyte p1);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe std.aa* bnl(std.aa* p0, ulong p1, ulong p2);
+    public static extern unsafe std.basic_string* bnl(std.basic_string* p0, ulong p1, ulong p2);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe sbyte* bnm(std.aa* p0, ulong p1);
+    public static extern unsafe sbyte* bnm(std.basic_string* p0, ulong p1);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void bnn(std.aa* p0, sbyte p1);
+    public static extern unsafe void bnn(std.basic_string* p0, sbyte p1);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe ulong bno(std.aa* p0);
+    public static extern unsafe ulong bno(std.basic_string* p0);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void bnp(std.aa* p0, ulong p1);
+    public static extern unsafe void bnp(std.basic_string* p0, ulong p1);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", EntryPoint="bnq_str_cstr_n", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe ulong bnq(std.aa* p0, sbyte* p1, ulong p2);
+    public static extern unsafe ulong bnq(std.basic_string* p0, sbyte* p1, ulong p2);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", EntryPoint="bnq_str_ch_n", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe ulong bnq(std.aa* p0, sbyte p1, ulong p2);
+    public static extern unsafe ulong bnq(std.basic_string* p0, sbyte p1, ulong p2);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe ulong bnr(std.aa* p0, sbyte p1, ulong p2);
+    public static extern unsafe ulong bnr(std.basic_string* p0, sbyte p1, ulong p2);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe std.aa* bns(std.aa* p0, std.aa* p1, ulong p2, ulong p3);
+    public static extern unsafe std.basic_string* bns(std.basic_string* p0, std.basic_string* p1, ulong p2, ulong p3);
     
     [System.Runtime.InteropServices.DllImport("kernel32.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -609,17 +609,17 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", EntryPoint="bnt_str_str_ch", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe std.aa* bnt(std.aa* p0, std.aa* p1, sbyte p2);
+    public static extern unsafe std.basic_string* bnt(std.basic_string* p0, std.basic_string* p1, sbyte p2);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", EntryPoint="bnt_str_str_cstr", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe std.aa* bnt(std.aa* p0, std.aa* p1, sbyte* p2);
+    public static extern unsafe std.basic_string* bnt(std.basic_string* p0, std.basic_string* p1, sbyte* p2);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", EntryPoint="bnt_str_str_str", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe std.aa* bnt(std.aa* p0, std.aa* p1, std.aa* p2);
+    public static extern unsafe std.basic_string* bnt(std.basic_string* p0, std.basic_string* p1, std.basic_string* p2);
     
     [System.Runtime.InteropServices.DllImport("msvcr90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -764,17 +764,17 @@ internal partial class Module1
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe std.aa* bnu(std.aa* p0, ulong p1, ulong p2, sbyte* p3);
+    public static extern unsafe std.basic_string* bnu(std.basic_string* p0, ulong p1, ulong p2, sbyte* p3);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe void bnv(std.aa* p0, ulong p1, sbyte p2);
+    public static extern unsafe void bnv(std.basic_string* p0, ulong p1, sbyte p2);
     
     [System.Runtime.InteropServices.DllImport("msvcp90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static extern unsafe ulong bnw(std.aa* p0, sbyte* p1, ulong p2);
+    public static extern unsafe ulong bnw(std.basic_string* p0, sbyte* p1, ulong p2);
     
     [System.Runtime.InteropServices.DllImport("CoreFoundation.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -805,7 +805,7 @@ internal partial class Module1
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
     [System.Security.SuppressUnmanagedCodeSecurity()]
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    public static extern unsafe bool bnx(std.aa* p0, std.aa* p1);
+    public static extern unsafe bool bnx(std.basic_string* p0, std.basic_string* p1);
     
     [System.Runtime.InteropServices.DllImport("msvcr90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -1828,7 +1828,7 @@ internal partial class Module1
     /// empty or already ends in one, so "C:\a" + "b" gives "C:\a\b" and "C:\a\" + "b" gives the
     /// same. A component that starts with a backslash is not stripped.
     /// </summary>
-    internal static unsafe void AppendPathComponent(std.aa* path, std.aa* component)
+    internal static unsafe void AppendPathComponent(std.basic_string* path, std.basic_string* component)
     {
         ulong length = Module1.bnk(path);
         ulong i = length;
@@ -1847,7 +1847,7 @@ internal partial class Module1
     /// loses its trailing backslash to become "C:\a\b", then is cut after the last backslash to
     /// give "C:\a\". A path with no backslash becomes empty.
     /// </summary>
-    internal static unsafe void RemoveLastPathComponent(std.aa* path)
+    internal static unsafe void RemoveLastPathComponent(std.basic_string* path)
     {
         ulong position;
         ulong length = Module1.bnk(path);
@@ -1870,9 +1870,9 @@ internal partial class Module1
         Module1.bnl(path, position, (ulong)(*(long*)Module1.afs));
         return;
     }
-    internal static unsafe std.aa* asq(std.ef.eh* _retstr)
+    internal static unsafe std.basic_string* asq(std.ef.eh* _retstr)
     {
-        std.aa* result = Module1.ass(((std.ef.eg*)(_retstr)));
+        std.basic_string* result = Module1.ass(((std.ef.eg*)(_retstr)));
         return result;
     }
     internal static unsafe std.ef.eh* asr(std.ef.eh* _this)
@@ -1963,7 +1963,7 @@ internal partial class Module1
         Module1.aim(((std._Iterator_base_aux*)(_this)));
         return _this;
     }
-    internal static unsafe void aua(std.ej* _this, std.aa* _Ptr, std.aa* _Val)
+    internal static unsafe void aua(std.ej* _this, std.basic_string* _Ptr, std.basic_string* _Val)
     {
         Module1.aul(_Ptr, _Val);
         return;
@@ -2505,12 +2505,12 @@ internal partial class Module1
         bool result_2 = result != 0;
         return result_2;
     }
-    internal static unsafe std.aa* bel(std.gi._Node* _this)
+    internal static unsafe std.basic_string* bel(std.gi._Node* _this)
     {
-        std.aa* result = Module1.bgf(Module1.bfw(_this));
+        std.basic_string* result = Module1.bgf(Module1.bfw(_this));
         return result;
     }
-    internal static unsafe std.fw.iterator* bep(std.fw* _this, std.fw.iterator* _retstr, std.aa* _Keyval)
+    internal static unsafe std.fw.iterator* bep(std.fw* _this, std.fw.iterator* _retstr, std.basic_string* _Keyval)
     {
         Module1.bgn(_retstr, Module1.bgc(_this, _Keyval), _this);
         std.fw.iterator* result = _retstr;
@@ -2521,7 +2521,7 @@ internal partial class Module1
         return _this;
     }
     [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)]
-    internal static unsafe bool bet(std.fy* _this, std.aa* _Left, std.aa* _Right)
+    internal static unsafe bool bet(std.fy* _this, std.basic_string* _Left, std.basic_string* _Right)
     {
         bool result = Module1.bnx(_Left, _Right);
         return result;
@@ -2578,9 +2578,9 @@ internal partial class Module1
         std.fw.iterator* result = _retstr;
         return result;
     }
-    internal static unsafe std.aa* bgf(std.gd* _Val)
+    internal static unsafe std.basic_string* bgf(std.gd* _Val)
     {
-        std.aa* result = ((std.aa*)(_Val));
+        std.basic_string* result = ((std.basic_string*)(_Val));
         return result;
     }
     [System.Runtime.CompilerServices.SpecialName()]

@@ -1,5 +1,3 @@
-using System.Runtime.InteropServices;
-
 // The C++ library's container types as the module's code lays them out (MSVC 2008, x64, checked
 // iterators on): each container is {owned aux, head node, size}, a vector {owned aux, first, last,
 // end}; an iterator is {aux, node}; allocators, comparers and iterator tags are empty.
@@ -17,10 +15,6 @@ namespace std
 	internal struct _Undefined_move_tag { }
 	internal struct bidirectional_iterator_tag { }
 	internal struct random_access_iterator_tag { }
-
-	// std::string: the 40-byte object that the C++ library's members work on.
-	[StructLayout(LayoutKind.Sequential, Size = 40)]
-	internal struct aa { private long _aux; }
 
 	// Tree of int (set<int>): be set, bc tree, bf..bk its bases, bj/bl/bm/bn allocators.
 	internal unsafe struct be { internal _Aux_cont* _Myownedaux; internal bh._Node* _Myhead; internal ulong _Mysize; }
@@ -77,7 +71,7 @@ namespace std
 	internal unsafe struct em
 	{
 		internal _Aux_cont* _Myownedaux; internal _Node* _Myhead; internal ulong _Mysize;
-		internal struct _Node { internal _Node* _Next; internal _Node* _Prev; internal aa _Myval; }
+		internal struct _Node { internal _Node* _Next; internal _Node* _Prev; internal basic_string _Myval; }
 	}
 	internal unsafe struct en { internal _Aux_cont* _Myownedaux; }
 	internal struct eo { }
@@ -148,7 +142,7 @@ namespace std
 	}
 	internal struct fy { }
 	internal unsafe struct ga { internal _Aux_cont* _Myownedaux; internal gi._Node* _Myhead; internal ulong _Mysize; }
-	internal struct gd { internal aa first; internal int second; }
+	internal struct gd { internal basic_string first; internal int second; }
 	internal unsafe struct ge { internal _Aux_cont* _Myownedaux; internal gi._Node* _Myhead; internal ulong _Mysize; }
 	internal unsafe struct gg { internal _Aux_cont* _Myownedaux; internal gi._Node* _Myhead; internal ulong _Mysize; }
 	internal unsafe struct gi

@@ -20,20 +20,20 @@ namespace std
 namespace std
 {
 	[StructLayout(LayoutKind.Sequential, Size = 40), NativeCppClass, UnsafeValueType, MiscellaneousBits(64), DebugInfoInPDB]
-	internal struct NativeBuffer
+	internal struct basic_string
 	{
 		private long _data;
 
 		[SpecialName]
-		public unsafe static void CopyFrom(NativeBuffer* self, NativeBuffer* source)
+		public unsafe static void CopyFrom(basic_string* self, basic_string* source)
 		{
 			// Copying goes through Module1.ebt, so this struct's own layout is never touched here;
-			// both pointers must reference valid 40-byte NativeBuffer storage.
+			// both pointers must reference valid 40-byte basic_string storage.
 			Module1.ebt(self, source);
 		}
 
 		[SpecialName]
-		public unsafe static void Destroy(NativeBuffer* self)
+		public unsafe static void Destroy(basic_string* self)
 		{
 			// Destroy hands the buffer to Module1.ebu; a buffer should be destroyed once and not
 			// used afterwards.

@@ -122,7 +122,7 @@ public unsafe class ContainerTests
         std.ej sal;
         var n = stackalloc std.em._Node*[4];
         string[] words = { "alpha", "beta", "a string well past the short buffer" };
-        std.aa source = default;
+        std.basic_string source = default;
         for (int i = 0; i < 4; i++)
         {
             n[i] = Module1.atq(&al, 1);
@@ -299,7 +299,7 @@ public unsafe class ContainerTests
         int[] where = { 2, 1, 2, 3, 1, 0 };
         for (int i = 0; i < keys.Length; i++)
         {
-            std.aa key = StringTests.Make(keys[i]);
+            std.basic_string key = StringTests.Make(keys[i]);
             Module1.bep(tree, &it, &key);
             Module1.bmw(&key);
             Assert.True(it._Ptr == n[where[i]], "lower bound of '" + keys[i] + "'");

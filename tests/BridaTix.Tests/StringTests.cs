@@ -5,24 +5,24 @@ using Xunit;
 
 public unsafe class StringTests
 {
-    // A std.aa made from text by the module's own import.
-    internal static std.aa Make(string text)
+    // A std.basic_string made from text by the module's own import.
+    internal static std.basic_string Make(string text)
     {
-        std.aa s;
+        std.basic_string s;
         IntPtr c = Marshal.StringToHGlobalAnsi(text);
         Module1.bmv(&s, (sbyte*)c);
         Marshal.FreeHGlobal(c);
         return s;
     }
 
-    internal static string Text(std.aa* s)
+    internal static string Text(std.basic_string* s)
     {
         return new string(Module1.bmx(s));
     }
 
     private static string Append(string path, string component)
     {
-        std.aa p = Make(path), c = Make(component);
+        std.basic_string p = Make(path), c = Make(component);
         Module1.AppendPathComponent(&p, &c);
         string result = Text(&p);
         Module1.bmw(&p);
@@ -32,7 +32,7 @@ public unsafe class StringTests
 
     private static string RemoveLast(string path)
     {
-        std.aa p = Make(path);
+        std.basic_string p = Make(path);
         Module1.RemoveLastPathComponent(&p);
         string result = Text(&p);
         Module1.bmw(&p);
@@ -77,13 +77,13 @@ public unsafe class StringTests
     {
         foreach (string text in new[] { "short", "a value longer than fifteen characters" })
         {
-            std.aa source = Make(text), target = Make("old");
-            std.NativeBuffer.CopyFrom((std.NativeBuffer*)&target, (std.NativeBuffer*)&source);
+            std.basic_string source = Make(text), target = Make("old");
+            std.basic_string.CopyFrom(&target, &source);
             Assert.Equal(text, Text(&target));
             Module1.bnn(&target, (sbyte)'!');
             Assert.Equal(text, Text(&source));
             Assert.Equal(text + "!", Text(&target));
-            std.NativeBuffer.Destroy((std.NativeBuffer*)&target);
+            std.basic_string.Destroy(&target);
             Module1.bmw(&source);
         }
     }
