@@ -3,9 +3,9 @@
 internal partial class Module1
 {
     // The host's signature and version, its basic suite and the plug-in's reference.
-    internal static uint aca;
-    internal static uint aby;
-    internal static unsafe SPPlugin* ach;
+    internal static uint sHostSignature;
+    internal static uint sHostVersion;
+    internal static unsafe SPPlugin* sPluginRef;
     internal static unsafe SPBasicSuite* sSPBasic;
 
     internal const uint kHostSignaturePSEmulator = 1347634541u; // 'PSEm'
@@ -35,9 +35,9 @@ internal partial class Module1
     internal static unsafe int PluginMain(SPBasicSuite* basicSuite, SPPlugin* plugin, uint hostSignature, uint hostVersion)
     {
         Module1.sSPBasic = basicSuite;
-        Module1.ach = plugin;
-        Module1.aca = hostSignature;
-        Module1.aby = hostVersion;
+        Module1.sPluginRef = plugin;
+        Module1.sHostSignature = hostSignature;
+        Module1.sHostVersion = hostVersion;
         return 0;
     }
 

@@ -2,7 +2,7 @@
 internal partial class Module1
 {
     // No buffer given: use the cache's own rows.
-    internal static unsafe byte* za;
+    internal static unsafe byte* sNoBuffer;
 
     internal static unsafe int auz(BridaTixPSImageCache* _this) { return _this->_width; }
     internal static unsafe int auy(BridaTixPSImageCache* _this) { return _this->_height; }

@@ -2,7 +2,7 @@
 internal partial class Module1
 {
     // std::string::npos.
-    internal static readonly unsafe long* afs = Module1.NewNpos();
+    internal static readonly unsafe long* npos = Module1.NewNpos();
 
     private static unsafe long* NewNpos()
     {

@@ -1857,17 +1857,17 @@ internal partial class Module1
         {
             // The trailing separator is stripped first. Otherwise the search would find it and
             // remove nothing.
-            Module1.bnl(path, length, (ulong)(*(long*)Module1.afs));
+            Module1.bnl(path, length, (ulong)(*(long*)Module1.npos));
         }
-        position = Module1.bnq(path, (sbyte)92, (ulong)(*(long*)Module1.afs));
-        if ((long)position == *(long*)Module1.afs)
+        position = Module1.bnq(path, (sbyte)92, (ulong)(*(long*)Module1.npos));
+        if ((long)position == *(long*)Module1.npos)
         {
             // When no backslash is found, position is set to the maximum ulong. The following +1
             // wraps it to 0, so the erase clears the whole string.
             position = ulong.MaxValue;
         }
         position = position + 1;
-        Module1.bnl(path, position, (ulong)(*(long*)Module1.afs));
+        Module1.bnl(path, position, (ulong)(*(long*)Module1.npos));
         return;
     }
     internal static unsafe std.basic_string* asq(std.ef.eh* _retstr)
@@ -2249,7 +2249,7 @@ internal partial class Module1
     {
         // Writes the cache's full area, from the origin and across all channel planes counted by
         // ays plus ayt, into files under dirName using the given prefix.
-        byte* result = Module1.za;
+        byte* result = Module1.sNoBuffer;
         Module1.azy(_this, result, 0, 0, Module1.auz(_this), Module1.auy(_this), Module1.ayr(_this), Module1.ays(_this) + Module1.ayt(_this), dirName, filenamePrefix);
         return;
     }
@@ -2422,7 +2422,7 @@ internal partial class Module1
     }
     internal static unsafe SPPlugin* bcs()
     {
-        SPPlugin* result = Module1.ach;
+        SPPlugin* result = Module1.sPluginRef;
         return result;
     }
     internal static unsafe void bcy(std.fz* _this)
@@ -3097,7 +3097,7 @@ internal partial class Module1
         // True for host signature 943868237 or the emulator signature. blc and bld also test the
         // 943868237 signature directly.
         int temp;
-        if (((Module1.aca != 943868237u) && (Module1.aca != kHostSignaturePSEmulator)))
+        if (((Module1.sHostSignature != 943868237u) && (Module1.sHostSignature != kHostSignaturePSEmulator)))
         {
             temp = 0;
         }
@@ -3112,7 +3112,7 @@ internal partial class Module1
     internal static bool bkz()
     {
         int temp;
-        if (Module1.aca == kHostSignatureAperture)
+        if (Module1.sHostSignature == kHostSignatureAperture)
         {
             temp = 1;
         }
@@ -3127,7 +3127,7 @@ internal partial class Module1
     internal static bool bla()
     {
         int temp;
-        if (Module1.aca == kHostSignatureLightroom)
+        if (Module1.sHostSignature == kHostSignatureLightroom)
         {
             temp = 1;
         }
@@ -3142,7 +3142,7 @@ internal partial class Module1
     internal static bool blb()
     {
         int temp;
-        if (Module1.aca == kHostSignatureVCBLayers)
+        if (Module1.sHostSignature == kHostSignatureVCBLayers)
         {
             temp = 1;
         }
@@ -3157,7 +3157,7 @@ internal partial class Module1
     internal static bool blc()
     {
         bool temp;
-        if ((Module1.aca == 943868237u) || (Module1.aca == kHostSignatureVCBLayers))
+        if ((Module1.sHostSignature == 943868237u) || (Module1.sHostSignature == kHostSignatureVCBLayers))
         {
             temp = true;
         }
@@ -3169,7 +3169,7 @@ internal partial class Module1
         return result;
     }
     /// <summary>
-    /// Host version gate. Hosts with signature 943868237 need aby of at least 3072, and the
+    /// Host version gate. Hosts with signature 943868237 need a host version of at least 3072, and the
     /// Aperture signature needs at least 768. VCB, VCB Layers and Lightroom always pass. Any other
     /// host fails.
     /// </summary>
@@ -3177,25 +3177,25 @@ internal partial class Module1
     internal static bool bld()
     {
         bool versionTest = false;
-        if (Module1.aca == 943868237u)
+        if (Module1.sHostSignature == 943868237u)
         {
-            if ((Module1.aby >= 3072u))
+            if ((Module1.sHostVersion >= 3072u))
             {
                 versionTest = true;
             }
         }
-        else if (((Module1.aca == kHostSignatureVCB) || (Module1.aca == kHostSignatureVCBLayers)))
+        else if (((Module1.sHostSignature == kHostSignatureVCB) || (Module1.sHostSignature == kHostSignatureVCBLayers)))
         {
             versionTest = true;
         }
-        else if (Module1.aca == kHostSignatureAperture)
+        else if (Module1.sHostSignature == kHostSignatureAperture)
         {
-            if ((Module1.aby >= 768u))
+            if ((Module1.sHostVersion >= 768u))
             {
                 versionTest = true;
             }
         }
-        else if (Module1.aca == kHostSignatureLightroom)
+        else if (Module1.sHostSignature == kHostSignatureLightroom)
         {
             versionTest = true;
         }
