@@ -1,4 +1,4 @@
-// The module start-up machinery (f): the state it keeps, its stages and exit lists, and the
+// The module start-up machinery (CrtImplementationDetails): the state it keeps, its stages and exit lists, and the
 // module initializer that runs it when the module loads.
 internal partial class Module1
 {
@@ -35,7 +35,7 @@ internal partial class Module1
     [System.Runtime.CompilerServices.ModuleInitializer]
     internal static unsafe void ModuleStart()
     {
-        f.LanguageSupport languageSupport;
+        CrtImplementationDetails.LanguageSupport languageSupport;
         Module1.agt(&languageSupport);
         try
         {
@@ -63,18 +63,18 @@ internal partial class Module1
         // There is one domain here, so the default domain's part runs in it.
         Module1.afu(null);
     }
-    internal static unsafe void agm(f.LanguageSupport* owner)
+    internal static unsafe void agm(CrtImplementationDetails.LanguageSupport* owner)
     {
-        Module1.agx((h*)owner, "The C++ module failed to load during vtable initialization.\n");
-        Module1.hk = f.Progress.State.Started;
+        Module1.agx((gcroot*)owner, "The C++ module failed to load during vtable initialization.\n");
+        Module1.hk = CrtImplementationDetails.Progress.State.Started;
         Module1.hm = System.AppDomain.CurrentDomain.IsDefaultAppDomain();
-        Module1.hk = f.Progress.State.Finished;
+        Module1.hk = CrtImplementationDetails.Progress.State.Finished;
         if (!Module1.hm && Module1.afx())
         {
             Module1.agh(owner);
         }
-        Module1.agx((h*)owner, "The C++ module failed to load during native initialization.\n");
-        Module1.hs = f.Progress.State.Started;
+        Module1.agx((gcroot*)owner, "The C++ module failed to load during native initialization.\n");
+        Module1.hs = CrtImplementationDetails.Progress.State.Started;
         if (Module1.__native_startup_state == 0)
         {
             Module1.ii = true;
@@ -82,16 +82,16 @@ internal partial class Module1
             Module1.__native_startup_state = 2;
         }
         Module1.ic = true;
-        Module1.hs = f.Progress.State.Finished;
-        Module1.agx((h*)owner, "The C++ module failed to load during process initialization.\n");
-        Module1.ia = f.Progress.State.Started;
+        Module1.hs = CrtImplementationDetails.Progress.State.Finished;
+        Module1.agx((gcroot*)owner, "The C++ module failed to load during process initialization.\n");
+        Module1.ia = CrtImplementationDetails.Progress.State.Started;
         Module1._initatexit_m();
         Module1.hz = true;
-        Module1.ia = f.Progress.State.Finished;
-        Module1.agx((h*)owner, "The C++ module failed to load during appdomain initialization.\n");
-        Module1.hp = f.Progress.State.Started;
+        Module1.ia = CrtImplementationDetails.Progress.State.Finished;
+        Module1.agx((gcroot*)owner, "The C++ module failed to load during appdomain initialization.\n");
+        Module1.hp = CrtImplementationDetails.Progress.State.Started;
         Module1._initatexit_app_domain();
-        Module1.hp = f.Progress.State.Finished;
+        Module1.hp = CrtImplementationDetails.Progress.State.Finished;
         Module1.hx = 1;
         Module1.agl(owner);
     }

@@ -1,16 +1,16 @@
 internal partial class Module1
 {
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static f.Progress.State hk;
+    internal static CrtImplementationDetails.Progress.State hk;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static bool hm;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static f.Progress.State hp;
+    internal static CrtImplementationDetails.Progress.State hp;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static f.Progress.State hs;
+    internal static CrtImplementationDetails.Progress.State hs;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static int hv;
@@ -19,7 +19,7 @@ internal partial class Module1
     internal static int hx;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
-    internal static f.Progress.State ia;
+    internal static CrtImplementationDetails.Progress.State ia;
     
     [System.Runtime.CompilerServices.FixedAddressValueType]
     internal static ulong __exit_list_size_app_domain;
@@ -51,10 +51,10 @@ internal partial class Module1
     public static extern void Sleep(uint p0);
     
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static void bmq(string p0, System.Exception p1) { throw new f.ModuleLoadException(p0, p1); }
+    public static void bmq(string p0, System.Exception p1) { throw new CrtImplementationDetails.ModuleLoadException(p0, p1); }
     
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static void bmq(string p0) { throw new f.ModuleLoadException(p0); }
+    public static void bmq(string p0) { throw new CrtImplementationDetails.ModuleLoadException(p0); }
     
     [System.Runtime.InteropServices.DllImport("msvcr90.dll", SetLastError=true, CallingConvention=System.Runtime.InteropServices.CallingConvention.Cdecl)]
     [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Unmanaged)]
@@ -62,7 +62,7 @@ internal partial class Module1
     public static extern void bmr();
     
     [System.Security.SuppressUnmanagedCodeSecurity()]
-    public static void bms(System.Exception p0, System.Exception p1) { throw new f.ModuleLoadException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", p0, p1); }
+    public static void bms(System.Exception p0, System.Exception p1) { throw new CrtImplementationDetails.ModuleLoadException("A nested exception occurred after the primary exception that caused the C++ module to fail to load.\n", p0, p1); }
     
     [System.Security.SuppressUnmanagedCodeSecurity()]
     public static void bmt(System.EventHandler p0) { System.AppDomain.CurrentDomain.DomainUnload += p0; System.AppDomain.CurrentDomain.ProcessExit += p0; }
@@ -910,29 +910,29 @@ internal partial class Module1
     }
     internal static void agc()
     {
-        Module1.hk = default(f.Progress.State);
+        Module1.hk = default(CrtImplementationDetails.Progress.State);
     }
     internal static void agd()
     {
-        Module1.hs = default(f.Progress.State);
+        Module1.hs = default(CrtImplementationDetails.Progress.State);
     }
     internal static void age()
     {
-        Module1.ia = default(f.Progress.State);
+        Module1.ia = default(CrtImplementationDetails.Progress.State);
     }
     internal static void agf()
     {
-        Module1.hp = default(f.Progress.State);
+        Module1.hp = default(CrtImplementationDetails.Progress.State);
     }
-    internal static unsafe void agh(f.LanguageSupport* owner)
+    internal static unsafe void agh(CrtImplementationDetails.LanguageSupport* owner)
     {
-        Module1.agx(((h*)(owner)), "The C++ module failed to load while attempting to initialize the default appdomain.\n");
+        Module1.agx(((gcroot*)(owner)), "The C++ module failed to load while attempting to initialize the default appdomain.\n");
         Module1.afy();
     }
     [System.Diagnostics.DebuggerStepThrough()]
-    internal static unsafe void agl(f.LanguageSupport* owner)
+    internal static unsafe void agl(CrtImplementationDetails.LanguageSupport* owner)
     {
-        Module1.agx(((h*)(owner)), "The C++ module failed to load during registration for the unload events.\n");
+        Module1.agx(((gcroot*)(owner)), "The C++ module failed to load during registration for the unload events.\n");
         Module1.bmt(new System.EventHandler(Module1.agq));
     }
     internal static void agn()
@@ -977,7 +977,7 @@ internal partial class Module1
     }
     [System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
     [System.Diagnostics.DebuggerStepThrough()]
-    internal static unsafe void agr(f.LanguageSupport* owner, System.Exception innerException)
+    internal static unsafe void agr(CrtImplementationDetails.LanguageSupport* owner, System.Exception innerException)
     {
         try
         {
@@ -996,7 +996,7 @@ internal partial class Module1
     }
     [System.Diagnostics.DebuggerStepThrough()]
     [System.Runtime.ConstrainedExecution.ReliabilityContract(System.Runtime.ConstrainedExecution.Consistency.WillNotCorruptState, System.Runtime.ConstrainedExecution.Cer.Success)]
-    internal static unsafe void ags(f.LanguageSupport* owner)
+    internal static unsafe void ags(CrtImplementationDetails.LanguageSupport* owner)
     {
         // The increment sits in an empty try with a finally so that a thread abort cannot land
         // between the increment and setting the flag. The catch block depends on the flag to
@@ -1005,7 +1005,7 @@ internal partial class Module1
         System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
         try
         {
-            Module1.agx(((h*)(owner)), "The C++ module failed to load.\n");
+            Module1.agx(((gcroot*)(owner)), "The C++ module failed to load.\n");
             System.Runtime.CompilerServices.RuntimeHelpers.PrepareConstrainedRegions();
             try
             {
@@ -1027,21 +1027,21 @@ internal partial class Module1
             }
             // The error message text is held by the GCHandle in owner. agx replaces it at each
             // stage, so the report names the stage that failed.
-            Module1.bmq(Module1.agy(((h*)(owner))), ex);
+            Module1.bmq(Module1.agy(((gcroot*)(owner))), ex);
         }
     }
-    internal static unsafe f.LanguageSupport* agt(f.LanguageSupport* _this)
+    internal static unsafe CrtImplementationDetails.LanguageSupport* agt(CrtImplementationDetails.LanguageSupport* _this)
     {
-        Module1.agv(((h*)(_this)));
+        Module1.agv(((gcroot*)(_this)));
         return _this;
     }
-    internal static unsafe void agu(f.LanguageSupport* _this)
+    internal static unsafe void agu(CrtImplementationDetails.LanguageSupport* _this)
     {
-        Module1.agw(((h*)(_this)));
+        Module1.agw(((gcroot*)(_this)));
         return;
     }
     [System.Diagnostics.DebuggerStepThrough()]
-    internal static unsafe h* agv(h* _this)
+    internal static unsafe gcroot* agv(gcroot* _this)
     {
         // Allocates an empty GCHandle and stores it in the first 8 bytes of _this. agx and agy
         // later read and write its target. agw must free it, or the handle leaks.
@@ -1050,23 +1050,23 @@ internal partial class Module1
         return _this;
     }
     [System.Diagnostics.DebuggerStepThrough()]
-    internal static unsafe void agw(h* _this)
+    internal static unsafe void agw(gcroot* _this)
     {
-        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(((System.IntPtr)(*((long*)((h*)(_this)))))));
+        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(((System.IntPtr)(*((long*)((gcroot*)(_this)))))));
         handle.Free();
         *(long*)_this = 0;
         return;
     }
     [System.Diagnostics.DebuggerStepThrough()]
-    internal static unsafe h* agx(h* _this, string t)
+    internal static unsafe gcroot* agx(gcroot* _this, string t)
     {
-        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(((System.IntPtr)(*((long*)((h*)(_this)))))));
+        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(((System.IntPtr)(*((long*)((gcroot*)(_this)))))));
         handle.Target = t;
         return _this;
     }
-    internal static unsafe string agy(h* _this)
+    internal static unsafe string agy(gcroot* _this)
     {
-        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(((System.IntPtr)(*((long*)((h*)(_this)))))));
+        System.Runtime.InteropServices.GCHandle handle = ((System.Runtime.InteropServices.GCHandle)(((System.IntPtr)(*((long*)((gcroot*)(_this)))))));
         return ((string)(handle.Target));
     }
     [System.Diagnostics.DebuggerStepThrough()]
@@ -1188,7 +1188,7 @@ internal partial class Module1
     [System.Diagnostics.DebuggerStepThrough()]
     internal static System.ModuleHandle ahu()
     {
-        return typeof(f.ThisModule).Module.ModuleHandle;
+        return typeof(CrtImplementationDetails.ThisModule).Module.ModuleHandle;
     }
     [System.Diagnostics.DebuggerStepThrough()]
     internal static unsafe delegate*<void*> ahv(delegate*<void*> methodToken)

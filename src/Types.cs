@@ -1,6 +1,6 @@
 // The types that Module1's functions name: host and Windows types that the module only passes on
 // (opaque), the few it reads or writes (with the fields it uses), the suite holders, and the
-// module start-up machinery (f).
+// module start-up machinery (CrtImplementationDetails).
 using System;
 using System.Runtime.InteropServices;
 
@@ -49,7 +49,7 @@ internal enum BridaTixModifierKey { Control = 1, Shift = 2, Alt = 4 }
 internal enum DialogReturnCode { NothingShown = 0, OK = 1, Cancel = 2, Abort = 3, Retry = 4, Ignore = 5, Yes = 6, No = 7 }
 
 // One GCHandle, kept as a long.
-internal struct h { internal long _handle; }
+internal struct gcroot { internal long _handle; }
 
 // Focal point data: the first int is -1 while unset.
 internal struct DoFocalPointData { internal int _x; internal int _y; }
@@ -117,10 +117,10 @@ internal unsafe struct de { internal void* suite; internal sbyte* name; internal
 internal unsafe struct df { internal void* suite; internal sbyte* name; internal int version; }
 
 // The module start-up machinery.
-namespace f
+namespace CrtImplementationDetails
 {
-	// Its h holds the last error message, which each start-up stage replaces with its own.
-	internal struct LanguageSupport { internal h _handle; }
+	// Its gcroot holds the last error message, which each start-up stage replaces with its own.
+	internal struct LanguageSupport { internal gcroot _handle; }
 
 	internal static class Progress
 	{

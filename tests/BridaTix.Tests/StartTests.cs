@@ -14,7 +14,7 @@ public unsafe class StartTests
         Assert.True(Module1.ka != null && Module1.__onexitbegin_app_domain != null);
         Assert.Equal(32ul, Module1.jz);
         Assert.Equal(32ul, Module1.__exit_list_size_app_domain);
-        Assert.Equal(f.Progress.State.Finished, Module1.hp);
+        Assert.Equal(CrtImplementationDetails.Progress.State.Finished, Module1.hp);
         Assert.True(Module1.aho());
 
         Module1.agq(null, EventArgs.Empty);
